@@ -1,4 +1,4 @@
-#region Option Statements
+#region Using Directives
 using System;
 
 using Org.Snmp.Snmp_pp;
